@@ -25,8 +25,7 @@ namespace WindowsApplication1.My {
         public static MySettings Default {
             get {
                 if ((addedHandler == false)) {
-                    object syncObject = addedHandlerLockObject;
-                    global::System.Threading.Monitor.Enter(syncObject);
+                    global::System.Threading.Monitor.Enter(addedHandlerLockObject);
                     try {
                         if ((addedHandler == false)) {
                             global::WindowsApplication1.My.MyProject.Application.Shutdown += new global::Microsoft.VisualBasic.ApplicationServices.ShutdownEventHandler(MySettings.AutoSaveSettings);
@@ -34,7 +33,7 @@ namespace WindowsApplication1.My {
                         }
                     }
                     finally {
-                        global::System.Threading.Monitor.Exit(syncObject);
+                        global::System.Threading.Monitor.Exit(addedHandlerLockObject);
                     }
                 }
                 return defaultInstance;
